@@ -10,8 +10,8 @@ using System.Text;
 namespace BepInEx.Configuration {
     /// <summary>A settings file that entries are bound to.</summary>
     public sealed class ConfigFile {
-        // The text saved under each "section/key" when the file was read.
-        private readonly Dictionary<string, string> _saved = new Dictionary<string, string>();
+        // The text saved under each section and key when the file was read.
+        private readonly Dictionary<(string, string), string> _saved = new Dictionary<(string, string), string>();
 
         // Every bound entry, in bind order, with what Save writes for it.
         private readonly List<(string Section, string Key, string Description, Func<object> Value)> _bound =
@@ -29,9 +29,9 @@ namespace BepInEx.Configuration {
                 string line = rawLine.Trim();
                 if (line.StartsWith("[") && line.EndsWith("]")) {
                     section = line.Substring(1, line.Length - 2).Trim();
-                } else if (!line.StartsWith("#") && line.IndexOf('=') > 0) {
+                } else if (!line.StartsWith("#")) {
                     int eq = line.IndexOf('=');
-                    _saved[section + "/" + line.Substring(0, eq).Trim()] = line.Substring(eq + 1).Trim();
+                    if (eq > 0) _saved[(section, line.Substring(0, eq).Trim())] = line.Substring(eq + 1).Trim();
                 }
             }
         }
@@ -43,7 +43,7 @@ namespace BepInEx.Configuration {
         /// </summary>
         public ConfigEntry<T> Bind<T>(string section, string key, T defaultValue, string description) {
             var entry = new ConfigEntry<T> { Value = defaultValue };
-            if (_saved.TryGetValue(section + "/" + key, out string text)) {
+            if (_saved.TryGetValue((section, key), out string text)) {
                 try {
                     entry.Value = (T)TypeDescriptor.GetConverter(typeof(T)).ConvertFromInvariantString(text);
                 } catch (Exception) {
