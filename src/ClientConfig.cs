@@ -21,7 +21,7 @@ namespace RollOfTheScoutClient {
             // This call comes before the binds below, because they take their section, key and
             // description from ConfigLocalization.
             ConfigLocalization.DetectLanguage();
-            ClassListKey = BindL(
+            ClassListKey = BindLocalized(
                 config,
                 "通用",
                 "职业显示-按键",
@@ -31,7 +31,7 @@ namespace RollOfTheScoutClient {
 
             // The default is stored as a string, not an int, so text values from older configs
             // still load. ClassListModeKind maps both kinds of value.
-            ClassListMode = BindL(
+            ClassListMode = BindLocalized(
                 config,
                 "通用",
                 "职业显示-模式",
@@ -42,7 +42,7 @@ namespace RollOfTheScoutClient {
                 + "3 = 每按一次在「显示 / 隐藏」之间切换。\n"
                 + "默认 1。旧版文字值仍兼容。");
 
-            NamePrefix = BindL(
+            NamePrefix = BindLocalized(
                 config,
                 "通用",
                 "头顶职业前缀",
@@ -59,7 +59,7 @@ namespace RollOfTheScoutClient {
         }
 
         // Binds an entry with localized section, key and description.
-        private static ConfigEntry<T> BindL<T>(
+        private static ConfigEntry<T> BindLocalized<T>(
             ConfigFile config, string zhSection, string zhKey, T defaultValue, string zhDescription) {
             return config.Bind(
                 ConfigLocalization.Section(zhSection),
